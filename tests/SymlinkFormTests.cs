@@ -146,4 +146,27 @@ public class SymlinkFormTests : IDisposable
         Assert.Equal("mine", File.ReadAllText(Path.Combine(dest, "Horror", "folder.png")));
         Assert.Equal("0", Text("numIconsCopiedLabel"));
     }
+
+    [Fact]
+    public void CancelStopsAfterTheCurrentMovie()
+    {
+        const int movies = 200;
+        var genres = Enumerable.Range(0, 40).Select(i => "Genre" + i).ToArray();
+        for (int i = 0; i < movies; i++)
+            Movie("Movie" + i, genres);
+
+        object crash = null;
+        AppDomain.CurrentDomain.UnhandledException += (sender, e) => crash = e.ExceptionObject;
+
+        Generate(Path.Combine(root, "lib"), Path.Combine(root, "dest"));
+        PumpUntil(() => Text("numSymlinksCreatedLabel") != "0");
+        Get<Button>("cancelButton").PerformClick();
+        PumpUntil(() => Get<Button>("generateButton").Enabled);
+        var settled = DateTime.Now.AddSeconds(1);
+        PumpUntil(() => DateTime.Now > settled);
+
+        Assert.Null(crash);
+        Assert.False(Get<Button>("cancelButton").Enabled);
+        Assert.InRange(Get<ProgressBar>("progressBar").Value, 0, movies - 1);
+    }
 }

@@ -54,9 +54,9 @@ namespace WindowsFormsApplication1
             foreach (string dir in dirs)
             {
                 // The flag is checked only between folders, so a cancel lets the current movie
-                // finish. After a cancel, finalize is never called.
+                // finish; the run then ends through finalize as a finished one does.
                 if (cancelGeneration)
-                    return;
+                    break;
 
                 form.setMessage("Examining: " + Path.GetFileName(dir), false);
                 form.addLogMessage("--------------------------------------------------------------------------");

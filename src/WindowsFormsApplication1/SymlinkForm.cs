@@ -257,11 +257,9 @@ namespace WindowsFormsApplication1
 
         private void cancelButton_Click(object sender, EventArgs e)
         {
-            // The worker is told to stop, then the UI is re-enabled and the log closed at once on
-            // this thread.
+            // The worker is told to stop; once the current movie is done it calls finalize, which
+            // re-enables the UI and closes the log.
             generator.cancel();
-
-            finalize();
         }
 
         public void finalize()
