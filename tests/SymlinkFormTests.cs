@@ -9,13 +9,14 @@ using Xunit;
 
 public class SymlinkFormTests : IDisposable
 {
-    private readonly string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    private readonly string root, lib, dest;
     private readonly SymlinkForm form = new SymlinkForm();
 
     public SymlinkFormTests()
     {
-        Directory.CreateDirectory(Path.Combine(root, "lib"));
-        Directory.CreateDirectory(Path.Combine(root, "dest"));
+        root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        lib = Directory.CreateDirectory(Path.Combine(root, "lib")).FullName;
+        dest = Directory.CreateDirectory(Path.Combine(root, "dest")).FullName;
         form.Show();
     }
 
@@ -37,7 +38,7 @@ public class SymlinkFormTests : IDisposable
 
     private void Movie(string name, params string[] genres)
     {
-        string dir = Path.Combine(root, "lib", name);
+        string dir = Path.Combine(lib, name);
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "mymovies.xml"),
             "<Title><Genres>" + string.Concat(genres.Select(g => "<Genre>" + g + "</Genre>")) + "</Genres></Title>");
@@ -67,7 +68,7 @@ public class SymlinkFormTests : IDisposable
 
     private void GenerateAndWait(string icons = null)
     {
-        Generate(Path.Combine(root, "lib"), Path.Combine(root, "dest"), icons);
+        Generate(lib, dest, icons);
         Assert.False(Get<Button>("generateButton").Enabled);
         PumpUntil(() => Get<Button>("generateButton").Enabled);
     }
@@ -75,7 +76,7 @@ public class SymlinkFormTests : IDisposable
     [Fact]
     public void GenerateRefusesBadInputs()
     {
-        string lib = Path.Combine(root, "lib"), dest = Path.Combine(root, "dest"), missing = Path.Combine(root, "missing");
+        string missing = Path.Combine(root, "missing");
         Movie("Alien", "Horror");
         var cases = new[] {
             new { Source = missing, Dest = dest, Icons = (string)null, Message = "The source does not exist" },
@@ -98,18 +99,18 @@ public class SymlinkFormTests : IDisposable
     {
         Movie("Alien", "Horror", "Sci-Fi", "../outside");
         Movie("Heat", "Drama", "Sci-Fi", "Crime");
-        Directory.CreateDirectory(Path.Combine(root, "lib", "Notes"));
+        Directory.CreateDirectory(Path.Combine(lib, "Notes"));
 
         GenerateAndWait();
 
         foreach (var link in new[] { "Horror/Alien", "Sci-Fi/Alien", "Drama/Heat", "Sci-Fi/Heat", "Crime/Heat" })
         {
-            string movie = Path.GetFileName(link), marker = Path.Combine(root, "lib", movie, "marker");
+            string movie = Path.GetFileName(link), marker = Path.Combine(lib, movie, "marker");
             File.WriteAllText(marker, movie);
-            Assert.Equal(movie, File.ReadAllText(Path.Combine(root, "dest", link, "marker")));
+            Assert.Equal(movie, File.ReadAllText(Path.Combine(dest, link, "marker")));
             File.Delete(marker);
         }
-        Assert.Equal(4, Directory.GetDirectories(Path.Combine(root, "dest")).Length);
+        Assert.Equal(4, Directory.GetDirectories(dest).Length);
         Assert.False(Directory.Exists(Path.Combine(root, "outside")));
         Assert.Equal("3", Text("numSourceFoldersLabel"));
         Assert.Equal("4", Text("numGenresLabel"));
@@ -126,7 +127,7 @@ public class SymlinkFormTests : IDisposable
     [Fact]
     public void GenerateCopiesGenreIcons()
     {
-        string icons = Path.Combine(root, "icons"), dest = Path.Combine(root, "dest");
+        string icons = Path.Combine(root, "icons");
         Directory.CreateDirectory(icons);
         File.WriteAllText(Path.Combine(icons, "Horror.png"), "horror");
         File.WriteAllText(Path.Combine(icons, "Drama.jpg"), "drama");
@@ -158,7 +159,7 @@ public class SymlinkFormTests : IDisposable
         object crash = null;
         AppDomain.CurrentDomain.UnhandledException += (sender, e) => crash = e.ExceptionObject;
 
-        Generate(Path.Combine(root, "lib"), Path.Combine(root, "dest"));
+        Generate(lib, dest);
         PumpUntil(() => Text("numSymlinksCreatedLabel") != "0");
         Get<Button>("cancelButton").PerformClick();
         PumpUntil(() => Get<Button>("generateButton").Enabled);
