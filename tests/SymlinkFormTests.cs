@@ -100,6 +100,8 @@ public class SymlinkFormTests : IDisposable
         Movie("Alien", "Horror", "Sci-Fi", "../outside");
         Movie("Heat", "Drama", "Sci-Fi", "Crime");
         Directory.CreateDirectory(Path.Combine(lib, "Notes"));
+        Directory.CreateDirectory(Path.Combine(lib, "Broken"));
+        File.WriteAllText(Path.Combine(lib, "Broken", "mymovies.xml"), "<Title><Genre>Drama</Genre>");
 
         GenerateAndWait();
 
@@ -112,7 +114,7 @@ public class SymlinkFormTests : IDisposable
         }
         Assert.Equal(4, Directory.GetDirectories(dest).Length);
         Assert.False(Directory.Exists(Path.Combine(root, "outside")));
-        Assert.Equal("3", Text("numSourceFoldersLabel"));
+        Assert.Equal("4", Text("numSourceFoldersLabel"));
         Assert.Equal("4", Text("numGenresLabel"));
         Assert.Equal("5", Text("numSymlinksCreatedLabel"));
 

@@ -70,16 +70,28 @@ namespace WindowsFormsApplication1
                 if (!File.Exists(xmlFile))
                 {
                     form.addLogMessage("No mymovies.xml file found. Skipping ...");
+                    form.incProgressBar();
                     continue;
                 }
 
                 form.addLogMessage("Looking for genres ... ");
-                List<string> genres = getGenres(xmlFile);
+                List<string> genres;
+                try
+                {
+                    genres = getGenres(xmlFile);
+                }
+                catch (Exception e)
+                {
+                    // A metadata file that cannot be read or parsed skips only this movie.
+                    form.addLogMessage("Exception reading genres: " + e.Message);
+                    form.incProgressBar();
+                    continue;
+                }
                 form.addLogMessage("Found " + genres.Count + " genres ... ");
                 createLinks(genres, dir, target, iconsDir);
 
-                // The bar advances only for folders that have a metadata file. After skipped
-                // folders it ends short of the maximum set from the full directory count.
+                // The bar advances for every folder, skipped ones included, so a finished run
+                // reaches the maximum set from the full directory count.
                 form.incProgressBar();
             }
 
