@@ -1,8 +1,9 @@
 /*
  * Stand-in for kernel32.dll off Windows: exports only CreateSymbolicLink, the one call that
  * Symlink.cs makes. It takes the link's path and what it points to as UTF-16 strings, as Mono
- * passes CharSet.Unicode strings, makes the link with symlink(2) and returns a 4-byte BOOL:
- * 1 when the link was made, 0 when not (for instance when the link's path already exists).
+ * passes CharSet.Unicode strings, makes the link with symlink(2) and returns a one-byte
+ * BOOLEAN: 1 when the link was made, 0 when not (for instance when the link's path already
+ * exists).
  * The flags (0x1 for a folder) need nothing here: a POSIX link serves files and folders alike.
  */
 #include <stdint.h>
@@ -39,11 +40,11 @@ static char *to_utf8(const uint16_t *s)
     return out;
 }
 
-int32_t CreateSymbolicLink(const uint16_t *lpSymlinkFileName, const uint16_t *lpTargetFileName, uint32_t dwFlags)
+uint8_t CreateSymbolicLink(const uint16_t *lpSymlinkFileName, const uint16_t *lpTargetFileName, uint32_t dwFlags)
 {
     (void)dwFlags;
     char *link = to_utf8(lpSymlinkFileName), *target = to_utf8(lpTargetFileName);
-    int32_t made = link && target && symlink(target, link) == 0;
+    uint8_t made = link && target && symlink(target, link) == 0;
     free(link);
     free(target);
     return made;

@@ -6,6 +6,7 @@ namespace WindowsFormsApplication1
     class Symlink 
     {
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]
+        [return: MarshalAs(UnmanagedType.I1)]
         private static extern Boolean CreateSymbolicLink(string lpSymlinkFileName, string lpTargetFileName, int dwFlags);
 
         // From : http://msdn.microsoft.com/en-us/library/windows/desktop/aa363866(v=vs.85).aspx
