@@ -158,15 +158,15 @@ namespace WindowsFormsApplication1
                         string sourcePath = this.iconsDir + Path.DirectorySeparatorChar + genre + extension;
                         // Whatever the icon's extension, it is copied under the name "folder", so
                         // "Drama.jpg" becomes "folder.jpg" inside the genre folder.
-                        string targetPath2 = targetPath + Path.DirectorySeparatorChar + "folder" + Path.GetExtension(sourcePath);
+                        string folderImagePath = targetPath + Path.DirectorySeparatorChar + "folder" + Path.GetExtension(sourcePath);
                         form.addLogMessage("Looking for genre image: " + sourcePath);
                         // The same containment check is applied to the icon path, because the
                         // genre name is part of that file name too. An existing folder image is
                         // never overwritten.
-                        if (isWithin(this.iconsDir, sourcePath) && File.Exists(sourcePath) && !File.Exists(targetPath2))
+                        if (isWithin(this.iconsDir, sourcePath) && File.Exists(sourcePath) && !File.Exists(folderImagePath))
                         {
                             form.addLogMessage("Copying over genre folder image for: " + genre);
-                            File.Copy(sourcePath, targetPath2);
+                            File.Copy(sourcePath, folderImagePath);
                             form.incIconsCopied();
                         }
                     }
@@ -226,7 +226,7 @@ namespace WindowsFormsApplication1
             // Every "Genre" element at any depth is taken. Duplicates are kept, and an empty
             // element yields an empty name. That empty name resolves to the target folder itself
             // and is skipped by isWithin.
-            var query = from movies in xdoc.Descendants("Genre") select movies;
+            var query = from genre in xdoc.Descendants("Genre") select genre;
             var doit = query.ToArray();
 
             List<string> genres = new List<String>();

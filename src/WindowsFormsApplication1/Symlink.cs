@@ -16,9 +16,9 @@ namespace WindowsFormsApplication1
         /// The first argument is the path of the new link and the second is what it points to; flag
         /// 0 makes a file link.
         /// </summary>
-        public static bool linkFile(String source, String target )
+        public static bool linkFile(String link, String target )
         {
-            if (CreateSymbolicLink(source, target, 0))
+            if (CreateSymbolicLink(link, target, 0))
             {
                 return true;
             }
@@ -29,9 +29,9 @@ namespace WindowsFormsApplication1
         /// The directory flag is required when the target is a folder; without it a file-type link
         /// is made.
         /// </summary>
-        public static bool linkFolder(String source, String target)
+        public static bool linkFolder(String link, String target)
         {
-            if (CreateSymbolicLink(source, target, SYMLINK_FLAG_DIRECTORY ))
+            if (CreateSymbolicLink(link, target, SYMLINK_FLAG_DIRECTORY ))
             {
                 return true;
             }

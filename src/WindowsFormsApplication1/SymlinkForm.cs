@@ -26,7 +26,7 @@ namespace WindowsFormsApplication1
         private delegate void finalizeCallback();
 
 
-        private const string PRODUCT_VERION = "1.0";
+        private const string PRODUCT_VERSION = "1.0";
         private Generator generator;
         private StreamWriter log;
 
@@ -36,7 +36,7 @@ namespace WindowsFormsApplication1
 
             // The label starts with an empty size in the designer, so AutoSize grows it to this
             // text.
-            versionLabel.Text = "v" + PRODUCT_VERION + " by Pritemex Software";
+            versionLabel.Text = "v" + PRODUCT_VERSION + " by Pritemex Software";
         }        
 
         private void sourceBrowserButton_Click(object sender, EventArgs e)
