@@ -149,7 +149,7 @@ namespace WindowsFormsApplication1
                         {
                             // Only the first match's extension is used when several icons share
                             // the genre name, for example "Drama.png" and "Drama.jpg".
-                            extension = Path.GetExtension(files[0]).ToString();
+                            extension = Path.GetExtension(files[0]);
                             form.addLogMessage("Found icon extension: " + extension);
                         }
 
@@ -227,12 +227,11 @@ namespace WindowsFormsApplication1
             // element yields an empty name. That empty name resolves to the target folder itself
             // and is skipped by isWithin.
             var query = from genre in xdoc.Descendants("Genre") select genre;
-            var doit = query.ToArray();
 
             List<string> genres = new List<String>();
-            foreach (var genre in doit)
+            foreach (var genre in query)
             {
-                genres.Add(genre.Value.ToString());
+                genres.Add(genre.Value);
             }
 
             return genres;
